@@ -10,12 +10,11 @@ public class AutoLoadMenuScene : MonoBehaviour {
 			PlayerPrefs.SetInt("SceneLoadCount", 1);
 		else if(PlayerPrefs.HasKey("SceneLoadCount"))
 			PlayerPrefs.SetInt("SceneLoadCount", PlayerPrefs.GetInt("SceneLoadCount") + 1);
-		// WaitForSeconds uses scaled time, so a timeScale of zero stalls the menu load.
 		StartCoroutine(LoadMenuScene(12.0f));
 	}
 	
 	IEnumerator LoadMenuScene (float waitTime){
-        yield return new WaitForSeconds(waitTime);
+        yield return new WaitForSecondsRealtime(waitTime);
 		Application.LoadLevel ("MenuPage");
     }
 }
